@@ -12,8 +12,8 @@ public class Attacks : MonoBehaviour {
     }
     void Update()
     {
-        // Moves two units along this object's own negative x axis every frame.
-        transform.Translate(-2f,0,0);
+        // Moves two units along this object's own negative x axis every second.
+        transform.Translate(-2f*Time.deltaTime,0,0);
         Vector3 targetDir = player.position - transform.position;
     }
     

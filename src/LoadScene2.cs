@@ -9,12 +9,12 @@ public class LoadScene2 : MonoBehaviour {
 
 	
 	void Start () {
-		
+        StartCoroutine("temp");
 	}
 
 	
 	void Update () {
-        StartCoroutine("temp");
+		
 	}
 
 

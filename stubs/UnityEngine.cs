@@ -79,7 +79,7 @@ public record struct Vector3(float x, float y, float z) {
 
 public struct Quaternion { public static Quaternion identity; }
 public record WaitForSeconds(float seconds);
-public static class Time { public static float time; }
+public static class Time { public static float time, deltaTime = 0.25f; }
 public static class Debug { public static void Log(object message) => Console.WriteLine(message); }
 
 public static class Application {
@@ -97,9 +97,9 @@ public static class Engine {
         if (routine.MoveNext()) Routines.Add((owner, routine, Time.time + ((WaitForSeconds)routine.Current).seconds));
     }
 
-    public static void PlayFrame(float seconds)
+    public static void PlayFrame()
     {
-        Time.time += seconds;
+        Time.time += Time.deltaTime;
         foreach (GameObject gameObject in Objects.ToArray())
         {
             if (Started.Add(gameObject)) gameObject.SendMessage("Start");
@@ -115,8 +115,8 @@ namespace SceneManagement { }
 
 namespace UI {
 public class Slider : MonoBehaviour {
-    public float minValue, maxValue = 1;
-    public float value { get; set => field = Math.Clamp(value, minValue, maxValue); }
+    public float maxValue = 1;
+    public float value { get; set => field = Math.Clamp(value, 0, maxValue); }
 }
 }
 }
