@@ -20,7 +20,7 @@ public class TirMosutique : MonoBehaviour {
 	    if (Time.time > Nextfire)
 	    {
 	        Nextfire = Time.time + firerate;
-            GameObject Instance = Instantiate(enemie,transform.position,Quaternion.identity) as GameObject;
+            GameObject Instance = Instantiate(enemie,transform.position,Quaternion.identity);
 	        // The prefab must carry a Rigidbody, since the push along world left is applied once.
 	        Instance.GetComponent<Rigidbody>().AddForce(Vector3.left * Force);
 

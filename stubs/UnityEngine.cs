@@ -11,11 +11,11 @@ public class Object {
     public static void Destroy(Object obj, float t = 0) =>
         ((GameObject)obj).doomed = Math.Min(((GameObject)obj).doomed, Time.time + t);
 
-    public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
+    public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : GameObject
     {
         GameObject copy = new GameObject();
         copy.transform.position = position;
-        foreach (Component component in ((GameObject)original).components)
+        foreach (Component component in original.components)
         {
             Component clone = (Component)component.MemberwiseClone();
             clone.gameObject = copy;
@@ -23,7 +23,7 @@ public class Object {
                 if (field.GetValue(clone) == original) field.SetValue(clone, copy);
             copy.components.Add(clone);
         }
-        return copy;
+        return copy as T;
     }
 }
 
