@@ -9,7 +9,7 @@ public class LoadScene2 : MonoBehaviour {
 
 	
 	void Start () {
-        StartCoroutine("temp");
+        StartCoroutine("WaitThenLoadGame");
 	}
 
 	
@@ -19,7 +19,7 @@ public class LoadScene2 : MonoBehaviour {
 
 
 
-	 IEnumerator temp () {
+	 IEnumerator WaitThenLoadGame () {
 		// Ten seconds of scaled game time before the "Game" scene replaces this one.
 		yield return new WaitForSeconds(10);
 	    Application.LoadLevel("Game");
